@@ -42,7 +42,7 @@ namespace CALVARA.Entity
         private  System.Collections.ObjectModel.Collection<Item> items;
         private  System.Collections.ObjectModel.Collection<Order> orders1;
         private  System.Collections.ObjectModel.Collection<ProductType> productTypes;
-        private  System.Collections.ObjectModel.Collection<SEO> seOs;
+        private  System.Collections.ObjectModel.Collection<SEO> seos;
         private  System.Collections.ObjectModel.Collection<TemplateConfig> templateConfigs;
         private  System.Collections.ObjectModel.Collection<UserInfo> userInfoes;
         private  System.Collections.ObjectModel.Collection<WebConfig> webConfigs;
@@ -208,8 +208,8 @@ namespace CALVARA.Entity
 
         public virtual System.Collections.ObjectModel.Collection<SEO> SEOs
         {
-            get { return this.seOs; }
-            set { this.seOs = value; }
+            get { return this.seos; }
+            set { this.seos = value; }
         }
 
         public virtual System.Collections.ObjectModel.Collection<TemplateConfig> TemplateConfigs

@@ -17,7 +17,7 @@ namespace CALVARA.Entity
         /// Null when the page is not tied to an item. Item is the matching object reference.
         /// </summary>
         private  Nullable<int> refItem;
-        private  string uRL;
+        private  string url;
         private  string metaKeyWork;
         private  string metaDescription;
         private  string title;
@@ -53,8 +53,8 @@ namespace CALVARA.Entity
 
         public string URL
         {
-            get { return this.uRL; }
-            set { this.uRL = value; }
+            get { return this.url; }
+            set { this.url = value; }
         }
 
         public string MetaKeyWork
